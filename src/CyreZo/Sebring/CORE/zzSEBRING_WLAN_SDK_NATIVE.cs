@@ -1,0 +1,179 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace CyreZo
+{
+    public enum SEB_PROFILE_TYPE : int
+    {
+        e_SebTypeUnknown = -1,
+        e_SebType0 = 0,
+        e_SebType1 = 1,
+        e_SebType2 = 2
+    }
+
+    public enum eCrdType : int
+    {
+        e_CT_PCI = 1,
+        e_CT_PCMCIA = 2,
+        e_CT_USB = 3,
+        e_CT_CARDBUS = 4,
+        e_CT_MINIPCI = 5,
+        e_CT_EMBEDDED_USB = 6,
+        e_CT_COMPACT_FLASH = 7,
+        e_CT_CardType_Unknown = 8
+    }
+
+    public enum eProtoType : int
+    {
+        e_Proto_802_11 = 1,
+        e_Proto_802_11A = 2,
+        e_Proto_802_11B = 3,
+        e_Proto_802_11G_CCK = 4,
+        e_Proto_802_11G_OFDM = 5,
+        e_Proto_802_11G_Mixed = 6,
+        e_Proto_Unknown = 7
+    }
+
+    public enum ePwrMgmnt : int
+    {
+        e_FullPower = 0,
+        e_PowerIndex1 = 1,
+        e_PowerIndex2 = 2,
+        e_PowerIndex3 = 3,
+        e_PowerIndex4 = 4,
+        e_PowerIndex5 = 5,
+        e_PowerAutomatic = 6,
+        e_PowerSave = 7
+    }
+
+    public enum eSigQuality : int
+    {
+        eSigQuality_Unknown = 0,
+        eSigQuality_OutOfRange = 1,
+        eSigQuality_Excellent = 2,
+        eSigQuality_VeryGood = 3,
+        eSigQuality_Good = 4,
+        eSigQuality_Fair = 5,
+        eSigQuality_Poor = 6
+    }
+
+    public enum eTransmitPwr : int
+    {
+        e_TXMinPower = 0,
+        e_TXPowerLevel1 = 1,
+        e_TXPowerLevel2 = 2,
+        e_TXMaxPower = 3,
+        e_TXAutoPower = 4
+    }
+
+    public struct SEBRING_WLAN_PROFILE
+    {
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        public String szProfileName;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        public String szProfileDesc;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 13)]
+        public String szProfilePassword;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        public String szSSID;
+        public OPER_MODE enOpMode;
+        public PM_WEP_ALGORITHM WepAlgorithm;
+        public NET_ENCRYPTION_TYPE EncryMethod;
+        public INPUT_METHOD InputMethod;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        public String szWEPKey1;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        public String szWEPKey2;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        public String szWEPKey3;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        public String szWEPKey4;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        public String szPassPhrase1;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        public String szPassPhrase2;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        public String szPassPhrase3;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        public String szPassPhrase4;
+        public UInt32 dwKeyIndex;
+        public Byte b1xEnabled;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 13)]
+        public String szMandatoryAP;
+        public Byte bRateCtrlEnabled;
+        public UInt32 dwTxRate;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        public String szChannelList;
+        public Byte bDHCPEnabled;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        public String szIPAddress;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        public String szSubNet;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        public String szGatewayIP;
+        public Byte bAutoDNSEnabled;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        public String szPrimaryDNS;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        public String szSecondaryDNS;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        public String szDomain;
+    }
+
+    public struct SEBRING_WLAN_PREF_PROFILE
+    {
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        public String szProfileName;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        public String szSSID;
+        public OPER_MODE enOpMode;
+        public PM_WEP_ALGORITHM WepAlgorithm;
+    }
+
+    public struct SEBRING_WLAN_PAC
+    {
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 65)]
+        public String szPacAid;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 129)]
+        public String szPacIid;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+        public Byte[] btPacAid;
+        public UInt32 uiAidLen;
+    }
+
+    public struct SEBRING_WLAN_PAC_DATA
+    {
+        public UInt32 dwLifetime;
+        public UInt32 pacKeyOffset;
+        public UInt32 pacKeyLen;
+        public UInt32 pacOpaqueOffset;
+        public UInt32 pacOpaqueLen;
+        public UInt32 aidOffset;
+        public UInt32 aidLen;
+        public UInt32 iidOffset;
+        public UInt32 iidLen;
+        public UInt32 aidInfoOffset;
+        public UInt32 aidInfoLen;
+        public UInt32 pacDataLen;
+        public IntPtr pPacData;
+    }
+
+    public struct SEBRING_WLAN_SMARTCARD_CREDS
+    {
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        public String szName;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        public String szSSID;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        public String szUsername;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        public String szSmartCardName;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        public String szSmartCardPin;
+        public SEBRING_WLAN_CERT_BLOB SmartCertBlob;
+        public PM_SEBRING_CRED_ORIGIN eOrigin;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        public String szReserved;
+        public UInt32 dwReserved;
+    }
+}
