@@ -23,29 +23,6 @@ namespace CyreZo
         e_CT_CardType_Unknown = 8
     }
 
-    public enum eProtoType : int
-    {
-        e_Proto_802_11 = 1,
-        e_Proto_802_11A = 2,
-        e_Proto_802_11B = 3,
-        e_Proto_802_11G_CCK = 4,
-        e_Proto_802_11G_OFDM = 5,
-        e_Proto_802_11G_Mixed = 6,
-        e_Proto_Unknown = 7
-    }
-
-    public enum ePwrMgmnt : int
-    {
-        e_FullPower = 0,
-        e_PowerIndex1 = 1,
-        e_PowerIndex2 = 2,
-        e_PowerIndex3 = 3,
-        e_PowerIndex4 = 4,
-        e_PowerIndex5 = 5,
-        e_PowerAutomatic = 6,
-        e_PowerSave = 7
-    }
-
     public enum eSigQuality : int
     {
         eSigQuality_Unknown = 0,
@@ -55,15 +32,6 @@ namespace CyreZo
         eSigQuality_Good = 4,
         eSigQuality_Fair = 5,
         eSigQuality_Poor = 6
-    }
-
-    public enum eTransmitPwr : int
-    {
-        e_TXMinPower = 0,
-        e_TXPowerLevel1 = 1,
-        e_TXPowerLevel2 = 2,
-        e_TXMaxPower = 3,
-        e_TXAutoPower = 4
     }
 
     public struct SEBRING_WLAN_PROFILE
