@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace CyreZo
@@ -17,21 +16,15 @@ class SebMain
                 return;
               }
             SEBRING_API.LoadSebringAPI();
-            IntPtr pDevList = new IntPtr();
-            uint dwDevCount = new uint();
-            dwDevCount =0; 
+            IntPtr pDevList;
+            uint dwDevCount = 0;
             SEBRING_API.EnumerateDevices(out pDevList, ref dwDevCount);
 
             SEBRING_WLAN_APINFO APInfo = new SEBRING_WLAN_APINFO();
             
             SEBRING_API.GetAPInfo(ref APInfo);
-            Boolean match;
-
-            match=APInfo.szAPName.Trim()==args[0].Trim()&&
-                            APInfo.bAssociated==true;
-            string mac="";
-            mac=APInfo.szAPMACAddress;
-            Console.WriteLine("<[[["+match+","+mac+"]]]>");
+            Boolean match = APInfo.szAPName.Trim() == args[0].Trim() && APInfo.bAssociated;
+            Console.WriteLine("<[[[" + match + "," + APInfo.szAPMACAddress + "]]]>");
 
           }
             catch
