@@ -36,63 +36,63 @@ namespace CyreZo
 
     public struct SEBRING_WLAN_PROFILE
     {
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_STR_LEN)]
         public String szProfileName;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_STR_LEN)]
         public String szProfileDesc;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 13)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_PASSWORD_LEN)]
         public String szProfilePassword;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_STR_LEN)]
         public String szSSID;
         public OPER_MODE enOpMode;
         public PM_WEP_ALGORITHM WepAlgorithm;
         public NET_ENCRYPTION_TYPE EncryMethod;
         public INPUT_METHOD InputMethod;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_WEP_STR_LEN)]
         public String szWEPKey1;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_WEP_STR_LEN)]
         public String szWEPKey2;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_WEP_STR_LEN)]
         public String szWEPKey3;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 27)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_WEP_STR_LEN)]
         public String szWEPKey4;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_PPHRASE_STR_LEN)]
         public String szPassPhrase1;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_PPHRASE_STR_LEN)]
         public String szPassPhrase2;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_PPHRASE_STR_LEN)]
         public String szPassPhrase3;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 14)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_PPHRASE_STR_LEN)]
         public String szPassPhrase4;
         public UInt32 dwKeyIndex;
         public Byte b1xEnabled;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 13)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_MAC_STR_LEN)]
         public String szMandatoryAP;
         public Byte bRateCtrlEnabled;
         public UInt32 dwTxRate;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_STR_LEN)]
         public String szChannelList;
         public Byte bDHCPEnabled;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_IP_STR_LEN)]
         public String szIPAddress;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_IP_STR_LEN)]
         public String szSubNet;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_IP_STR_LEN)]
         public String szGatewayIP;
         public Byte bAutoDNSEnabled;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_IP_STR_LEN)]
         public String szPrimaryDNS;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_IP_STR_LEN)]
         public String szSecondaryDNS;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_IP_STR_LEN)]
         public String szDomain;
     }
 
     public struct SEBRING_WLAN_PREF_PROFILE
     {
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_STR_LEN)]
         public String szProfileName;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 33)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_STR_LEN)]
         public String szSSID;
         public OPER_MODE enOpMode;
         public PM_WEP_ALGORITHM WepAlgorithm;
@@ -104,7 +104,7 @@ namespace CyreZo
         public String szPacAid;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 129)]
         public String szPacIid;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = SebringConstants.SEBRING_MAX_PAC_AID)]
         public Byte[] btPacAid;
         public UInt32 uiAidLen;
     }
@@ -128,19 +128,19 @@ namespace CyreZo
 
     public struct SEBRING_WLAN_SMARTCARD_CREDS
     {
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_BIG_STR_LEN)]
         public String szName;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_BIG_STR_LEN)]
         public String szSSID;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_BIG_STR_LEN)]
         public String szUsername;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_BIG_STR_LEN)]
         public String szSmartCardName;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_BIG_STR_LEN)]
         public String szSmartCardPin;
         public SEBRING_WLAN_CERT_BLOB SmartCertBlob;
         public PM_SEBRING_CRED_ORIGIN eOrigin;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = SebringConstants.SEBRING_MAX_BIG_STR_LEN)]
         public String szReserved;
         public UInt32 dwReserved;
     }
