@@ -61,17 +61,17 @@ int EnumerateDevices(SEBRING_WLAN_ADAPTERINFO **devList, uint32_t *devCount)
     return 1;
 }
 
-int GetAPInfo(SEBRING_WLAN_APINFO *apList)
+int GetAPInfo(SEBRING_WLAN_APINFO *apInfo)
 {
     const char *ap = getenv("SEBRING_AP");
     const char *mac = getenv("SEBRING_MAC");
 
-    memset(apList, 0, sizeof *apList);
-    apList->bAssociated = ap != NULL;
-    copy(apList->szAPName, ap ? ap : "N/A");
-    copy(apList->szAPMACAddress, ap && mac ? mac : "N/A");
-    copy(apList->szChannel, "N/A");
-    apList->enOpMode = ap ? OM_INFRASTRUCTURE : OM_UNKNOWN;
-    apList->ProtocolType = PROTOCOL_UNKNOWN;
+    memset(apInfo, 0, sizeof *apInfo);
+    apInfo->bAssociated = ap != NULL;
+    copy(apInfo->szAPName, ap ? ap : "N/A");
+    copy(apInfo->szAPMACAddress, ap && mac ? mac : "N/A");
+    copy(apInfo->szChannel, "N/A");
+    apInfo->enOpMode = ap ? OM_INFRASTRUCTURE : OM_UNKNOWN;
+    apInfo->ProtocolType = PROTOCOL_UNKNOWN;
     return 1;
 }

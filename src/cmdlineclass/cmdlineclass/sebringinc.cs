@@ -1393,13 +1393,13 @@ public class SEBRING_API
     //     This API retrieves the information of the current Access Point (AP).
     //
     // Parameters:
-    //   apList:
+    //   apInfo:
     //     [in,out] The structure to be updated.
     //
     // Remarks:
     //     This API should be called only when the devices are enabled (ON)
     [DllImport(SEBRING_API.STR_WLAN_DLL_NAME, CharSet = CharSet.Ansi, SetLastError = true)]
-    public static extern bool GetAPInfo(ref SEBRING_WLAN_APINFO apList);
+    public static extern bool GetAPInfo(ref SEBRING_WLAN_APINFO apInfo);
     [DllImport(SEBRING_API.STR_WLAN_DLL_NAME, CharSet = CharSet.Ansi, SetLastError = true)]
     //
     // Retrieves the connection information of the connected AP.
