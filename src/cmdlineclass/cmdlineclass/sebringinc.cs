@@ -1291,7 +1291,7 @@ public struct SEBRING_WLAN_PROFILE_V1
             }
             if (null != szPsk)
             {
-                strVal = strVal + Environment.NewLine + "szPsk :" + szPsk.ToString(); ;
+                strVal = strVal + Environment.NewLine + "szPsk :" + szPsk.ToString();
             }
             else
             {
@@ -1299,7 +1299,7 @@ public struct SEBRING_WLAN_PROFILE_V1
             }
             if (null != szPskPassPhrase)
             {
-                strVal = strVal + Environment.NewLine + "szPskPassPhrase :" + szPskPassPhrase.ToString(); ;
+                strVal = strVal + Environment.NewLine + "szPskPassPhrase :" + szPskPassPhrase.ToString();
             }
             else
             {
