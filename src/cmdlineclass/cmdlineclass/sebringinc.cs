@@ -1400,9 +1400,10 @@ public class SEBRING_API
     //     This API should be called only when the devices are enabled (ON)
     [DllImport(SEBRING_API.STR_WLAN_DLL_NAME, CharSet = CharSet.Ansi, SetLastError = true)]
     public static extern bool GetAPInfo(ref SEBRING_WLAN_APINFO apInfo);
-    [DllImport(SEBRING_API.STR_WLAN_DLL_NAME, CharSet = CharSet.Ansi, SetLastError = true)]
+
     //
     // Retrieves the connection information of the connected AP.
+    [DllImport(SEBRING_API.STR_WLAN_DLL_NAME, CharSet = CharSet.Ansi, SetLastError = true)]
     public static extern bool GetConnectionInfo(ref SEBRING_WLAN_CONNECTIONINFO conInfo);
 
     //
